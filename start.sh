@@ -42,8 +42,11 @@ fi
 
 url=http://127.0.0.1:8080/releasetoulbentry.aspx
 for try in $(seq 60); do
-    curl -sf -o /dev/null "$url" && break
+    if curl -sf -o /dev/null "$url"; then
+        echo "The site is running at $url"
+        exit 0
+    fi
     sleep 1
 done
-curl -sf -o /dev/null "$url" || { echo "the site does not answer at $url (see .run/)"; exit 1; }
-echo "The site is running at $url"
+echo "The site does not answer at $url (see the logs in .run/)"
+exit 1
