@@ -18,6 +18,18 @@ public class OpeningThePage
         Assert.Equal(["--Select--"], page.Lists["ddlFY"]);
         Assert.Equal(["--Select--"], page.Lists["ddlannexureid"]);
     }
+
+    [Theory]
+    [InlineData("bin/pmay_hfa.dll")]
+    [InlineData("obj/Debug/pmay_hfa.dll")]
+    public async Task The_sites_assembly_is_not_served(string path)
+    {
+        using var client = new HttpClient();
+
+        var response = await client.GetAsync("http://127.0.0.1:8080/" + path);
+
+        Assert.Equal(HttpStatusCode.NotFound, response.StatusCode);
+    }
 }
 
 public class ThePagesLists
