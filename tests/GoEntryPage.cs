@@ -9,7 +9,7 @@ namespace pmay_hfa.Tests;
 // the dropdowns' async (UpdatePanel) postbacks and Save's full postback.
 class GoEntryPage
 {
-    const string Url = "http://127.0.0.1:8080/releasetoulbentry.aspx";
+    public const string Url = "http://127.0.0.1:8080/releasetoulbentry.aspx";
 
     readonly HttpClient client = new(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false });
 

@@ -26,7 +26,7 @@ public class OpeningThePage
     {
         using var client = new HttpClient();
 
-        var response = await client.GetAsync("http://127.0.0.1:8080/" + path);
+        var response = await client.GetAsync(new Uri(new Uri(GoEntryPage.Url), path));
 
         Assert.Equal(HttpStatusCode.NotFound, response.StatusCode);
     }
